@@ -1,0 +1,14 @@
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Adds no members. All behaviour comes from the HART online device model base.
+    /// </summary>
+    public class MasterOnlineContainerBase : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
+    {
+    }
+}
