@@ -25,6 +25,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             
             DLInitiateStrict = 0,
         }
+
+        public EnumItemsList GetList() {
+            return new EnumItemsList(new IEnumListItem[] {
+                new EnumListItem(0, (uint)DownloadMode_List.DLInitiateStrict, new LocalizedString("DeviceModelResources", "DownloadMode_DLInitiateStrict_Enum", "", "Initiate strict", "no description available")),
+            });
+        }
     }
 
     /// <summary>
@@ -44,6 +50,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public enum DownloadDataset_List : int {
             
             DownloadDataset_Restore = 0,
+        }
+
+        public EnumItemsList GetList() {
+            return new EnumItemsList(new IEnumListItem[] {
+                new EnumListItem(0, (uint)DownloadDataset_List.DownloadDataset_Restore, new LocalizedString("DeviceModelResources", "DownloadDataset_DownloadDataset_Restore_Enum", "", "Restore", "no description available")),
+            });
         }
     }
 

@@ -1,27 +1,27 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Collections.Generic;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.BasicDataTypes.BitString;
-    using CoDIA.Extension.DataObjects.Parameters;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.ListItem.Enum;
-    using CoDIA.Extension.EDDDataTypes.Structure;
-    using CoDIA.Extension.Frameworks.DataObjects.Parameters;
-    using CoDIA.Extension.Frameworks.DataObjects.Resolver;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Lists;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Lists.Items;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Lists.Items.Enum;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Visual;
-    using CoDIA.Extension.Interfaces.ParameterBuilders;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Base;
-    using CoDIA.Infrastructure.ExtendedService.Extensibility;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.BitString;
+    using global::CoDIA.Extension.DataObjects.Parameters;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem.Enum;
+    using global::CoDIA.Extension.EDDDataTypes.Structure;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Parameters;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Resolver;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Lists;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Lists.Items;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Lists.Items.Enum;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Visual;
+    using global::CoDIA.Extension.Interfaces.ParameterBuilders;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Base;
+    using global::CoDIA.Infrastructure.ExtendedService.Extensibility;
+    using global::CoDIA.Infrastructure.Localization;
     using DeviceModel;
     
     

@@ -1,37 +1,37 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    using System;
-   using CoDIA.Infrastructure;
-   using CoDIA.Infrastructure.Localization;
-   using CoDIA.Infrastructure.Units;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.List;
-   using CoDIA.Extension.EDDDataTypes.Constraint;
-   using CoDIA.Extension.EDDDataTypes.Description;
-   using CoDIA.Extension.EDDDataTypes.Item;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.EDDDataTypes.TransactionInfo;
-   using CoDIA.Extension.Extensibility.DataElement;
-   using CoDIA.Extension.Extensibility.DataSource;
-   using CoDIA.Extension.Extensibility.Environment;
-   using CoDIA.Extension.Extensibility.VideoStream;
-   using CoDIA.Extension.Frameworks.DataObjects;
-   using CoDIA.Extension.Frameworks.DataModelInfrastructure;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceDataElements;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceDataModelDataElements;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.TransactionRequest;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.WorkflowRequest;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.ProvidedDataElements;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.ProvidedMethods;
-   using CoDIA.Extension.Services;
-   using CoDIA.Extension.Services.EquipmentServices.Brokering.QueryItem;
-   using CoDIA.Infrastructure.FlashFiles.Libraries.Dtm;
-   using CoDIA.Services;
-   using CoDIA.Services.EquipmentServices.Brokering;
-   using CoDIA.Services.EquipmentServices.Brokering.DeviceEnvironment;
-   using CoDIA.Services.EquipmentServices.Brokering.DeviceEnvironment.QueryItem;
+   using global::CoDIA.Infrastructure;
+   using global::CoDIA.Infrastructure.Localization;
+   using global::CoDIA.Infrastructure.Units;
+   using global::CoDIA.BasicDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes.List;
+   using global::CoDIA.Extension.EDDDataTypes.Constraint;
+   using global::CoDIA.Extension.EDDDataTypes.Description;
+   using global::CoDIA.Extension.EDDDataTypes.Item;
+   using global::CoDIA.Extension.EDDDataTypes.ListItem;
+   using global::CoDIA.Extension.EDDDataTypes.TransactionInfo;
+   using global::CoDIA.Extension.Extensibility.DataElement;
+   using global::CoDIA.Extension.Extensibility.DataSource;
+   using global::CoDIA.Extension.Extensibility.Environment;
+   using global::CoDIA.Extension.Extensibility.VideoStream;
+   using global::CoDIA.Extension.Frameworks.DataObjects;
+   using global::CoDIA.Extension.Frameworks.DataModelInfrastructure;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceDataElements;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceDataModelDataElements;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.TransactionRequest;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.WorkflowRequest;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.ProvidedDataElements;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.ProvidedMethods;
+   using global::CoDIA.Extension.Services;
+   using global::CoDIA.Extension.Services.EquipmentServices.Brokering.QueryItem;
+   using global::CoDIA.Infrastructure.FlashFiles.Libraries.Dtm;
+   using global::CoDIA.Services;
+   using global::CoDIA.Services.EquipmentServices.Brokering;
+   using global::CoDIA.Services.EquipmentServices.Brokering.DeviceEnvironment;
+   using global::CoDIA.Services.EquipmentServices.Brokering.DeviceEnvironment.QueryItem;
 
 
 

@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
     ///MenuItemsList for Menu 'Online_HelpMenu_AssistentDeviceInformationPage_HelpArea_1'
     ///</summary>
-    internal class Online_HelpMenu_AssistentDeviceInformationPage_HelpArea_1_MenuItemsList : IEDDMenuItemsListProvider {
+    internal class Online_AssistentDeviceInformationPage_HelpArea_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>
         /// Help texts come in pairs: a title, then its description, both tied to the same parameter
         /// through the trailing string array. A new parameter needs both entries with the same

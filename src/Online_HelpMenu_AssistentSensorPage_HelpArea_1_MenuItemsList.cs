@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
     ///MenuItemsList for Menu 'Online_HelpMenu_AssistentSensorPage_HelpArea_1'
     ///</summary>
-    internal class Online_HelpMenu_AssistentSensorPage_HelpArea_1_MenuItemsList : IEDDMenuItemsListProvider {
+    internal class Online_AssistentSensorPage_HelpArea_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>
         /// As on the device information page, each parameter gets a title entry followed by a
         /// description entry, both linked to that parameter. Entries follow the order of the sensor

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// class has no state, so its output depends only on the resource lookup for the current
     /// language.
     /// </summary>
-    class Online_HelpMenu_EventLogBook20_HelpArea_1_MenuItemsList: IEDDMenuItemsListProvider
+    class Online_EventLogBook20_HelpArea_MenuItemsList: IEDDMenuItemsListProvider
     {
 
 #region Members

@@ -1,10 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.QueryCondition;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.QueryCondition;
     using System.Drawing;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Help area content: 44 text entries covering 22 parameters, two entries per parameter. The
    /// first entry of each pair is a short heading and the second, whose key ends in _OH, is the

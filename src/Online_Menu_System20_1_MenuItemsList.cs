@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.QueryCondition;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.QueryCondition;
+    using global::CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Top-level online menu: lists the device management, user management and information submenus
    /// by name, in that order.

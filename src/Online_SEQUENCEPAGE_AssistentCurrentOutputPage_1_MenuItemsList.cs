@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
     ///MenuItemsList for Page 'Online_SEQUENCEPAGE_AssistentCurrentOutputPage_1'
     ///</summary>
-    internal class Online_SEQUENCEPAGE_AssistentCurrentOutputPage_1_MenuItemsList : IEDDMenuItemsListProvider {
+    internal class Online_AssistentCurrentOutputPage_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>
         /// The current output step lists the 4 mA and 20 mA range values first, then the failure
         /// mode, then its help area.
@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new ParameterMenuListItem("CO_Input04mA_1"),
                 new ParameterMenuListItem("CO_Input20mA_1"),
                 new ParameterMenuListItem("CO_FailureMode_1"),
-                new MenuMenuListItem("Online_HelpMenu_Menu_AssistentCurrentOutputPage_HelpArea_1")};
+                new MenuMenuListItem("Online_AssistentCurrentOutputPage_HelpArea")};
         }
     }
 }

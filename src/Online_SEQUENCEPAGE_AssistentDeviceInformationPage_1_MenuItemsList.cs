@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
     ///MenuItemsList for Page 'Online_SEQUENCEPAGE_AssistentDeviceInformationPage_1'
     ///</summary>
-    internal class Online_SEQUENCEPAGE_AssistentDeviceInformationPage_1_MenuItemsList : IEDDMenuItemsListProvider {
+    internal class Online_AssistentDeviceInformationPage_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>
         /// Identification parameters are listed in the same order as their help texts, and the help
         /// area comes last. The three order code parameters hold consecutive parts of one extended
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS1_1"),
                 new ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS2_1"),
                 new ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS3_1"),
-                new MenuMenuListItem("Online_HelpMenu_Menu_AssistentDeviceInformationPage_HelpArea_1")};
+                new MenuMenuListItem("Online_AssistentDeviceInformationPage_HelpArea")};
         }
     }
 }

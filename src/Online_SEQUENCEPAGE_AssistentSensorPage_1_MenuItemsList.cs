@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
     ///MenuItemsList for Page 'Online_SEQUENCEPAGE_AssistentSensorPage_1'
     ///</summary>
-    internal class Online_SEQUENCEPAGE_AssistentSensorPage_1_MenuItemsList : IEDDMenuItemsListProvider {
+    internal class Online_AssistentSensorPage_MenuItemsList : IEDDMenuItemsListProvider {
         public MenuListItem[] GetList() {
             return new MenuListItem[] { 
                 new ParameterMenuListItem("MS_Unit_1"),
@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new ParameterMenuListItem("ST1_WireCompensation_1"),
                 new ParameterMenuListItem("ST1_RjType_1"),
                 new ParameterMenuListItem("ST1_FixedRjValue_1"),
-                new MenuMenuListItem("Online_HelpMenu_Menu_AssistentSensorPage_HelpArea_1")};
+                new MenuMenuListItem("Online_AssistentSensorPage_HelpArea")};
         }
     }
 }

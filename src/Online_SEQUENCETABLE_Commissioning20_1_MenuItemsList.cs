@@ -5,17 +5,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
     ///MenuItemsList for SEQUENCETABLE 'Online_SEQUENCETABLE_Commissioning20_1'
     ///</summary>
-    internal class Online_SEQUENCETABLE_Commissioning20_1_MenuItemsList : IEDDMenuItemsListProvider {
+    internal class Online_Commissioning20_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>
         /// The wizard steps run in array order: device information, sensor, current output, then
-        /// user management. Reordering this array reorders the steps.
+        /// user management, and the finish page last. Reordering this array reorders the steps.
         /// </summary>
         public MenuListItem[] GetList() {
             return new MenuListItem[] { 
-                new MenuMenuListItem("Online_SEQUENCEPAGE_AssistentDeviceInformationPage_1"),
-                new MenuMenuListItem("Online_SEQUENCEPAGE_AssistentSensorPage_1"),
-                new MenuMenuListItem("Online_SEQUENCEPAGE_AssistentCurrentOutputPage_1"),
-                new MenuMenuListItem("Online_SEQUENCEPAGE_AssistentUserMgmtPage_1")};
+                new MenuMenuListItem("Online_AssistentDeviceInformationPage"),
+                new MenuMenuListItem("Online_AssistentSensorPage"),
+                new MenuMenuListItem("Online_AssistentCurrentOutputPage"),
+                new MenuMenuListItem("Online_AssistentUserMgmtPage"),
+                new MenuMenuListItem("Online_AssistentFinishPage")};
         }
     }
 }

@@ -1,0 +1,190 @@
+// Stand-in for the host framework's EDD list types (not the real framework): menu items and
+// enumeration lists. Each item keeps what it is built with, so that the host can show it later.
+using System.Drawing;
+using System.Linq;
+using CoDIA.Extension.EDDDataTypes.Enums;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
+{
+    /// <summary>Text style of a string menu item.</summary>
+    public class Font
+    {
+        public bool Bold { get; }
+        public bool Italic { get; }
+        public bool Underline { get; }
+        public double Size { get; }
+
+        public Font(bool bold, bool italic, bool underline, double size, Color foreColor, Color backColor)
+        {
+            Bold = bold;
+            Italic = italic;
+            Underline = underline;
+            Size = size;
+        }
+    }
+}
+
+namespace CoDIA.Extension.EDDDataTypes.Enums
+{
+    public enum InlineTextElementType { None }
+}
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    [System.Flags]
+    public enum MenuListItemAttribute { None = 0, ReadOnly = 1, ShowValue = 2, NoLine = 4 }
+
+    /// <summary>One entry of a menu: a submenu, parameter, method, image, text or column break.</summary>
+    public abstract class MenuListItem
+    {
+        /// <summary>The menu, parameter, method or image the item names; null for text and breaks.</summary>
+        public string Name { get; protected set; }
+    }
+
+    public class MenuMenuListItem : MenuListItem
+    {
+        public MenuMenuListItem(string name) { Name = name; }
+    }
+
+    public class ParameterMenuListItem : MenuListItem
+    {
+        public MenuListItemAttribute Attribute { get; }
+
+        public ParameterMenuListItem(string name) : this(name, MenuListItemAttribute.None) { }
+
+        public ParameterMenuListItem(string name, MenuListItemAttribute attribute)
+        {
+            Name = name;
+            Attribute = attribute;
+        }
+    }
+
+    public class MethodMenuListItem : MenuListItem
+    {
+        public MethodMenuListItem(string name) { Name = name; }
+
+        public MethodMenuListItem(string name, int width, int height) { Name = name; }
+    }
+
+    public class ImageMenuListItem : MenuListItem
+    {
+        public ImageMenuListItem(string name) { Name = name; }
+    }
+
+    public class ColumnbreakMenuListItem : MenuListItem
+    {
+        public ColumnbreakMenuListItem() { }
+
+        public ColumnbreakMenuListItem(int column) { }
+    }
+
+    /// <summary>A text, with the parameters it refers to (for example "Parameters.MS_Unit_1").</summary>
+    public class StringMenuListItem : MenuListItem
+    {
+        public LocalizedString Text { get; }
+        public string[] References { get; }
+
+        public StringMenuListItem(InlineTextElementType type, LocalizedString text, EDDDataTypes.Font font)
+            : this(type, text, font, false) { }
+
+        public StringMenuListItem(InlineTextElementType type, LocalizedString text, EDDDataTypes.Font font, bool flag, params string[] references)
+        {
+            Text = text;
+            References = references ?? new string[0];
+        }
+    }
+
+    public interface IEnumListItem
+    {
+        int Position { get; }
+        uint Value { get; }
+        LocalizedString Label { get; }
+    }
+
+    public class EnumListItem : IEnumListItem
+    {
+        public int Position { get; }
+        public uint Value { get; }
+        public LocalizedString Label { get; }
+        public LocalizedString Help { get; }
+
+        public EnumListItem(int position, uint value, LocalizedString label) : this(position, value, label, null) { }
+
+        public EnumListItem(int position, uint value, LocalizedString label, LocalizedString help)
+        {
+            Position = position;
+            Value = value;
+            Label = label;
+            Help = help;
+        }
+
+        public EnumListItem(int position, bool flag, uint value, LocalizedString label) : this(position, value, label, null) { }
+    }
+
+    public interface IBitEnumListItem
+    {
+        uint Value { get; }
+        LocalizedString Label { get; }
+    }
+
+    public class BitEnumListItem : IBitEnumListItem
+    {
+        public uint Value { get; }
+        public LocalizedString Label { get; }
+
+        public BitEnumListItem(uint position, uint value, LocalizedString label)
+        {
+            Value = value;
+            Label = label;
+        }
+
+        public BitEnumListItem(int position, bool flag, uint value, LocalizedString label) : this((uint)position, value, label) { }
+    }
+}
+
+namespace CoDIA.Extension.EDDDataTypes.List
+{
+    /// <summary>The items of an enumeration, in list order.</summary>
+    public class EnumItemsList
+    {
+        readonly IEnumListItem[] items;
+
+        public EnumItemsList(params IEnumListItem[] items) { this.items = items; }
+
+        public IEnumListItem[] GetCompleteList() => items.ToArray();
+    }
+
+    /// <summary>The bits of a bit enumeration.</summary>
+    public class BitEnumItemsList
+    {
+        readonly IBitEnumListItem[] items;
+
+        public BitEnumItemsList(params IBitEnumListItem[] items) { this.items = items; }
+
+        public IBitEnumListItem[] GetCompleteList() => items.ToArray();
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public interface IEDDEnumerationListProvider
+    {
+        EnumItemsList GetList();
+    }
+
+    public interface IEDDBitEnumerationListProvider
+    {
+        BitEnumItemsList GetList();
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public interface IEDDMenuItemsListProvider
+    {
+        MenuListItem[] GetList();
+    }
+}
