@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using ZenbeFen.Components.CoDIA.DeviceModel.ControlSequenceFlags;
     using global::CoDIA;
     using global::CoDIA.Extension;
     using global::CoDIA.Extension.EDDDataTypes;

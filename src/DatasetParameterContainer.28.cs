@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
   /// alter another parameter's attributes. The entries inside each array are the same for every
   /// band except the read address, CDI index, resource keys, GUIDs and label text.
   /// </summary>
-  public class DatasetParameterContainer:DataObjectContainerBase {
+  public partial class DatasetParameterContainer:DataObjectContainerBase {
 
     #region ReadOnly Local Attributes
 

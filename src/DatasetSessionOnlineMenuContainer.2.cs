@@ -218,7 +218,7 @@ new NoConstraintsAttribute()};
             return new DataObjectDecoratorAttributeBase[] {
 new ConstantLabelAttribute("DeviceModelResources", "SquawkMenu_Button", "c1717561-776b-4d65-6e75-5f427574746f", "Squawk", "no description available"),
 new DependencyAttribute(typeof(Button_SquawkMenu_GlobalDep), "Parameters.STD_LockingState_1"),
-new JumpToMenuAttribute("Online_SquawkMenu"),
+new JumpToMenuAttribute("Online_Squawk"),
 new NoConstraintsAttribute()};
         }
 

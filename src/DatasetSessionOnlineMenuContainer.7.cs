@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
                 (DataObjectDecoratorAttributeBase) new DynamicEDDMenuStyleAttribute(EnumMenuStyle.VerticalWizard),
                 (DataObjectDecoratorAttributeBase) new DynamicEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new SequenceDependencyAttribute("Sequence_Commissioning20_Container", typeof (DatasetSessionOnlineMenuContainer.Online_Commissioning20_SequenceDep), "Parameters.STD_ENPDeviceTag_1", "Parameters.STD_ENPDeviceName_1", "Parameters.STD_ENPDeviceSerialNumber_1", "Parameters.STD_ENPDeviceOrderCodeAPS1_1", "Parameters.STD_ENPDeviceOrderCodeAPS2_1", "Parameters.STD_ENPDeviceOrderCodeAPS3_1", "Parameters.MS_Unit_1", "Parameters.ST1_SensorType_1", "Parameters.ST1_SensorConnection_1", "Parameters.ST1_WireCompensation_1", "Parameters.ST1_RjType_1", "Parameters.ST1_FixedRjValue_1", "Parameters.CO_Input04mA_1", "Parameters.CO_Input20mA_1", "Parameters.CO_FailureMode_1", "Parameters.CO_HiAlarmOutCurrent_1", "Parameters.STD_UserLevel_1", "Parameters.STD_UserLevelDesired_1", "Parameters.STD_PasswordActionChooser_1", "Parameters.STD_PasswordDefine_1", "Parameters.STD_PasswordConfirm_1", "Parameters.STD_PasswordFeedback_1", "Parameters.DS_CommissioningEvent_1", "Parameters.DS_CommissioningWizardFeedback_1", "Parameters.DS_IsCommissioningDone_1", "Parameters.STD_PasswordIsDefined_1"),
-                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute("Sequence_Commissioning20_Container", typeof (DatasetSessionOnlineMenuContainer.Online_Commissioning20_MenuItemsList)),
+                (DataObjectDecoratorAttributeBase) new SequenceDependencyAttribute("Sequence_Commissioning20_Container", typeof (Online_Commissioning20_SequenceDep), "Parameters.STD_ENPDeviceTag_1", "Parameters.STD_ENPDeviceName_1", "Parameters.STD_ENPDeviceSerialNumber_1", "Parameters.STD_ENPDeviceOrderCodeAPS1_1", "Parameters.STD_ENPDeviceOrderCodeAPS2_1", "Parameters.STD_ENPDeviceOrderCodeAPS3_1", "Parameters.MS_Unit_1", "Parameters.ST1_SensorType_1", "Parameters.ST1_SensorConnection_1", "Parameters.ST1_WireCompensation_1", "Parameters.ST1_RjType_1", "Parameters.ST1_FixedRjValue_1", "Parameters.CO_Input04mA_1", "Parameters.CO_Input20mA_1", "Parameters.CO_FailureMode_1", "Parameters.CO_HiAlarmOutCurrent_1", "Parameters.STD_UserLevel_1", "Parameters.STD_UserLevelDesired_1", "Parameters.STD_PasswordActionChooser_1", "Parameters.STD_PasswordDefine_1", "Parameters.STD_PasswordConfirm_1", "Parameters.STD_PasswordFeedback_1", "Parameters.DS_CommissioningEvent_1", "Parameters.DS_CommissioningWizardFeedback_1", "Parameters.DS_IsCommissioningDone_1", "Parameters.STD_PasswordIsDefined_1"),
+                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute("Sequence_Commissioning20_Container", typeof (Online_Commissioning20_MenuItemsList)),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "Commissioning20_Menu", "90d4dbe2-6973-7369-6f6e-696e6732305f", "Commissioning", "no description available")
             };
         }
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute("WizardStartPage"),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof (DatasetSessionOnlineMenuContainer.Online_CommissioningStartPage20_MenuItemsList)),
+                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof (Online_CommissioningStartPage20_MenuItemsList)),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "Commissioning20_Menu", "90d4dbe2-6973-7369-6f6e-696e6732305f", "Commissioning", "no description available")
             };
         }
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HorizontalWizard),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (DatasetSessionOnlineMenuContainer.Upload_Root_MenuItemsList))
+                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (Upload_Root_MenuItemsList))
             };
         }
 
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HorizontalWizard),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (DatasetSessionOnlineMenuContainer.Upload_SaveRestore_MenuItemsList))
+                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (Upload_SaveRestore_MenuItemsList))
             };
         }
     }

@@ -1,4 +1,4 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -83,8 +83,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDImageDataObject Image_ConfirmButton_Online = new EDDImageDataObject(new AttributesProvider(Image_ConfirmButton_Attrs));
 		public EDDImageDataObject Image_DeviceBig_Online = new EDDImageDataObject(new AttributesProvider(Image_DeviceBig_Attrs));
 		public EDDImageDataObject Image_DeviceMid60x60_Online = new EDDImageDataObject(new AttributesProvider(Image_DeviceMid60x60_Attrs));
-		public EDDImageDataObject Image_ehlogo_Online = new EDDImageDataObject(new AttributesProvider(Image_ehlogo_Attrs));
-		public EDDImageDataObject Image_EHLogoWithClaim250Px_Online = new EDDImageDataObject(new AttributesProvider(Image_EHLogoWithClaim250Px_Attrs));
+		public EDDImageDataObject Image_ehlogo_Online = new EDDImageDataObject(new AttributesProvider(Image_garnetor_Attrs));
+		public EDDImageDataObject Image_EHLogoWithClaim250Px_Online = new EDDImageDataObject(new AttributesProvider(Image_GarneTorWithClaim250Px_Attrs));
 		public EDDImageDataObject Image_FMCS_check_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_check_Attrs));
 		public EDDImageDataObject Image_FMCS_check_gray_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_check_gray_Attrs));
 		public EDDImageDataObject Image_FMCS_failure_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_failure_Attrs));

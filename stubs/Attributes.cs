@@ -137,20 +137,28 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
     public enum HARTNumberFormat_ENUM { UNSIGNED_INTEGER }
     public enum HARTByteOrder_ENUM { LSB_TO_MSB }
 
-    /// <summary>Stand-in structure: a HART command and the byte offset (or, for 170/171, the index) it addresses.</summary>
+    /// <summary>
+    /// Stand-in structure: a HART command and the byte offset (or, for 170/171, the index) it
+    /// addresses. The high halves of the packed maps give their byte offset, 56, in the fourth
+    /// argument, where the other parameters give 0.
+    /// </summary>
     public abstract class HARTCommandAttributeBase : DataObjectDecoratorAttributeBase
     {
         public int Command { get; }
         public int Offset { get; }
-        protected HARTCommandAttributeBase(int command, int offset) { Command = command; Offset = offset; }
+        protected HARTCommandAttributeBase(int command, int offset, int highOffset = 0)
+        {
+            Command = command;
+            Offset = highOffset != 0 ? highOffset : offset;
+        }
     }
 
     public class CommunicationConfigHARTReadAttribute : HARTCommandAttributeBase
     {
         public CommunicationConfigHARTReadAttribute(int command, int offset) : base(command, offset) { }
         public CommunicationConfigHARTReadAttribute(int command, int offset, int length) : base(command, offset) { }
-        public CommunicationConfigHARTReadAttribute(int command, int offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset) { }
-        public CommunicationConfigHARTReadAttribute(int command, ushort offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset) { }
+        public CommunicationConfigHARTReadAttribute(int command, int offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
+        public CommunicationConfigHARTReadAttribute(int command, ushort offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
         public CommunicationConfigHARTReadAttribute(int command, int offset, int length, HARTNumberFormat_ENUM numberFormat, HARTByteOrder_ENUM byteOrder, int size) : base(command, offset) { }
     }
 
@@ -158,8 +166,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
     {
         public CommunicationConfigHARTWriteAttribute(int command, int offset) : base(command, offset) { }
         public CommunicationConfigHARTWriteAttribute(int command, int offset, int length) : base(command, offset) { }
-        public CommunicationConfigHARTWriteAttribute(int command, int offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset) { }
-        public CommunicationConfigHARTWriteAttribute(int command, ushort offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset) { }
+        public CommunicationConfigHARTWriteAttribute(int command, int offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
+        public CommunicationConfigHARTWriteAttribute(int command, ushort offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
         public CommunicationConfigHARTWriteAttribute(int command, int offset, int length, HARTNumberFormat_ENUM numberFormat, HARTByteOrder_ENUM byteOrder, int size) : base(command, offset) { }
     }
 }
