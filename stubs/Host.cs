@@ -31,7 +31,7 @@ namespace CoDIA.Host
         readonly Dictionary<DataObjectBase, List<AttributeDependency>> farDependencies = new Dictionary<DataObjectBase, List<AttributeDependency>>();
         readonly Queue<AttributeDependency> pending = new Queue<AttributeDependency>();
         readonly Dictionary<AttributeDependency, int> runs = new Dictionary<AttributeDependency, int>();
-        List<string> changes;
+        List<KeyValuePair<DataObjectBase, string>> changes;
 
         public DataSession(DataObjectContainerBase root, IHartDevice device = null)
         {
@@ -112,16 +112,16 @@ namespace CoDIA.Host
             return null;
         }
 
-        /// <summary>Runs an action and returns the changes it made, as "NAME.What = value" lines.</summary>
+        /// <summary>Runs an action and returns the changes it made, as "NAME.What = value" lines with the values they end with.</summary>
         public List<string> Track(Action action)
         {
             var outer = changes;
-            changes = new List<string>();
+            changes = new List<KeyValuePair<DataObjectBase, string>>();
             try
             {
                 action();
                 Settle();
-                return changes;
+                return changes.Distinct().Select(c => c.Key.Name + (c.Value == "Value" ? "" : "." + c.Value) + " = " + Describe(c.Key, c.Value)).ToList();
             }
             finally { changes = outer; }
         }
@@ -220,7 +220,7 @@ namespace CoDIA.Host
 
         void OnChanged(DataObjectBase dataObject, string what)
         {
-            changes?.Add(dataObject.Name + (what == "Value" ? "" : "." + what) + " = " + Describe(dataObject, what));
+            changes?.Add(new KeyValuePair<DataObjectBase, string>(dataObject, what));
             if (what != "Value") return;
             if (dependents.TryGetValue(dataObject, out var list)) foreach (var d in list) Schedule(d);
             if (farDependencies.TryGetValue(dataObject, out var far)) foreach (var d in far) Calculate(d);
