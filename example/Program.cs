@@ -28,6 +28,9 @@ namespace Example
         readonly Methods methods = new Methods();
         readonly Messages messages = new Messages();
 
+        /// <summary>A parameter container with the device model's defaults: the transmitter starts from it.</summary>
+        readonly DatasetParameterContainer defaults = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
+
         /// <summary>The dataset that the registered [Dataset] class builds.</summary>
         public Dataset Dataset { get; private set; }
 
@@ -80,7 +83,7 @@ namespace Example
                     break;
                 case "device":
                     if (Argument(words, 1) == "password") OpenDevice().SetPassword(words.Length > 2 ? words[2] : "");
-                    else OpenDevice()[words[1]] = DataSession.Parse(new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute).Find(words[1]), Argument(words, 2));
+                    else OpenDevice()[words[1]] = DataSession.Parse(defaults.Find(words[1]) ?? throw new ArgumentException("no parameter " + words[1]), Argument(words, 2));
                     output.Add("device " + words[1] + " set");
                     break;
                 case "menu":
@@ -164,7 +167,7 @@ namespace Example
             return Online;
         }
 
-        Transmitter OpenDevice() => Device = Device ?? new Transmitter(new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute));
+        Transmitter OpenDevice() => Device = Device ?? new Transmitter(defaults);
 
         void Connect() =>
             methods.Connect(Offline?.Root, Online?.Root, Online == null ? null : new OnlineDataAccess(Online), new StaticMainPort(messages));

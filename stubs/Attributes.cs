@@ -105,8 +105,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
     public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
     {
-        public string HelpLink { get; }
-        public ConstantHelpLinkAttribute(string helpLink) { HelpLink = helpLink; }
+        public ConstantHelpLinkAttribute(string helpLink) { }
     }
 
     public class ConstantStringValidationRegexAttribute : DataObjectDecoratorAttributeBase
@@ -176,9 +175,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
     public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
     {
-        public bool IsReadable { get; }
         public bool IsWritable { get; }
-        public DeviceReadableWritableAttribute(bool isReadable, bool isWritable) { IsReadable = isReadable; IsWritable = isWritable; }
+        public DeviceReadableWritableAttribute(bool isReadable, bool isWritable) { IsWritable = isWritable; }
         public DeviceReadableWritableAttribute(bool isReadable, bool isWritable, bool third) : this(isReadable, isWritable) { }
     }
 }
@@ -256,10 +254,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class DynamicEDDMenuValueListAttribute : ProviderAttributeBase
     {
         public bool[] Validity { get; }
-        public string ContainerName { get; }
         public DynamicEDDMenuValueListAttribute(Type provider) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(Type provider, params bool[] validity) : base(provider) { Validity = validity; }
-        public DynamicEDDMenuValueListAttribute(string containerName, Type provider) : base(provider) { ContainerName = containerName; }
+        public DynamicEDDMenuValueListAttribute(string containerName, Type provider) : base(provider) { }
     }
 
     public class ConstantEDDMenuStyleAttribute : DataObjectDecoratorAttributeBase
@@ -288,8 +285,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
     public class ConstantEDDImagePathAttribute : DataObjectDecoratorAttributeBase
     {
-        public string ImageName { get; }
-        public ConstantEDDImagePathAttribute(string resourceName, string imageName) { ImageName = imageName; }
+        public ConstantEDDImagePathAttribute(string resourceName, string imageName) { }
     }
 
     public class ConstantEDDVariableClassAttribute : DataObjectDecoratorAttributeBase
@@ -304,22 +300,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
     public class ConstantEDDEditDisplayFormatAttribute : DataObjectDecoratorAttributeBase
     {
-        public string Format { get; }
-        public ConstantEDDEditDisplayFormatAttribute(string format) { Format = format; }
+        public ConstantEDDEditDisplayFormatAttribute(string format) { }
     }
 
     /// <summary>The parameters a record reads or writes together.</summary>
     public class EDDRecordMembersAttribute : DataObjectDecoratorAttributeBase
     {
-        public bool IsReadValue { get; }
-        public bool IsWriteValue { get; }
         public string[] Members { get; }
-        public EDDRecordMembersAttribute(bool isReadValue, bool isWriteValue, string[] members)
-        {
-            IsReadValue = isReadValue;
-            IsWriteValue = isWriteValue;
-            Members = members;
-        }
+        public EDDRecordMembersAttribute(bool isReadValue, bool isWriteValue, string[] members) { Members = members; }
     }
 
     public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
@@ -371,11 +359,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
     public class SequenceDependencyAttribute : DependencyAttributeBase
     {
-        public string ContainerName { get; }
-        public SequenceDependencyAttribute(string containerName, Type dependency, params string[] arguments) : base(dependency, arguments)
-        {
-            ContainerName = containerName;
-        }
+        public SequenceDependencyAttribute(string containerName, Type dependency, params string[] arguments) : base(dependency, arguments) { }
     }
 
     /// <summary>The parameters the host reads again after a write.</summary>

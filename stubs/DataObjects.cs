@@ -38,7 +38,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 else if (attribute is ConstantHelpAttribute) Help = ((TextAttributeBase)attribute).Text;
                 else if (attribute is ConstantUnitAttribute || attribute is DynamicUnitAttribute) unit = ((TextAttributeBase)attribute).Text;
                 else if (attribute is RangeAttributeBase range) { RangeMin = range.Min; RangeMax = range.Max; }
-                else if (attribute is DeviceReadableWritableAttribute access) { IsDeviceReadable = access.IsReadable; isDeviceWritable = access.IsWritable; }
+                else if (attribute is DeviceReadableWritableAttribute access) isDeviceWritable = access.IsWritable;
                 else if (attribute is NotPrintableAttribute) isPrintable = false;
                 else if (attribute is EDDStringSizeAttribute size) MaxLength = size.Size;
                 else if (attribute is DynamicEDDEnumeratedListAttribute list && list.Validity != null)
@@ -53,7 +53,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>The field name under which the container holds this object.</summary>
         public string Name { get; internal set; }
         public DataObjectContainerBase Parent { get; internal set; }
-        public string Path => Parent == null || Parent.Parent == null ? Name : Parent.Path + "." + Name;
 
         /// <summary>Raised with the name of what changed: Value, Unit, IsDeviceWritable, ...</summary>
         public event Action<DataObjectBase, string> Changed;
@@ -64,7 +63,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public double? RangeMin { get; set; }
         public double? RangeMax { get; set; }
         public int? MaxLength { get; }
-        public bool IsDeviceReadable { get; }
 
         public LocalizedString Unit
         {
@@ -302,13 +300,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
     public abstract class DataObjectContainerDatasetBase
     {
         public DataObjectContainerBase Dataset { get; }
-        public int Index { get; }
 
-        protected DataObjectContainerDatasetBase(DataObjectContainerBase dataset, int index)
-        {
-            Dataset = dataset;
-            Index = index;
-        }
+        protected DataObjectContainerDatasetBase(DataObjectContainerBase dataset, int index) { Dataset = dataset; }
     }
 }
 

@@ -21,8 +21,7 @@ namespace CoDIA.Extension.EDDDataTypes.IO
 {
     public class PropertyStream
     {
-        public PropertyStream(string code) { Code = code; }
-        public string Code { get; }
+        public PropertyStream(string code) { }
     }
 }
 

@@ -12,18 +12,7 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
     /// <summary>Text style of a string menu item.</summary>
     public class Font
     {
-        public bool Bold { get; }
-        public bool Italic { get; }
-        public bool Underline { get; }
-        public double Size { get; }
-
-        public Font(bool bold, bool italic, bool underline, double size, Color foreColor, Color backColor)
-        {
-            Bold = bold;
-            Italic = italic;
-            Underline = underline;
-            Size = size;
-        }
+        public Font(bool bold, bool italic, bool underline, double size, Color foreColor, Color backColor) { }
     }
 }
 
@@ -109,7 +98,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public int Position { get; }
         public uint Value { get; }
         public LocalizedString Label { get; }
-        public LocalizedString Help { get; }
 
         public EnumListItem(int position, uint value, LocalizedString label) : this(position, value, label, null) { }
 
@@ -118,7 +106,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Position = position;
             Value = value;
             Label = label;
-            Help = help;
         }
 
         public EnumListItem(int position, bool flag, uint value, LocalizedString label) : this(position, value, label, null) { }

@@ -7,8 +7,6 @@ namespace CoDIA.Infrastructure.Localization
     /// <summary>A text looked up by resource name and key; shows its default text.</summary>
     public class LocalizedString
     {
-        public string ResourceName { get; }
-        public string ResourceKey { get; }
         public string DefaultText { get; }
 
         public LocalizedString(string resourceName, string resourceKey)
@@ -16,8 +14,6 @@ namespace CoDIA.Infrastructure.Localization
 
         public LocalizedString(string resourceName, string resourceKey, string guid, string defaultText)
         {
-            ResourceName = resourceName;
-            ResourceKey = resourceKey;
             DefaultText = defaultText ?? "";
         }
 
@@ -27,19 +23,10 @@ namespace CoDIA.Infrastructure.Localization
         public override string ToString() => DefaultText;
     }
 
-    /// <summary>An image looked up by resource name; only its name is kept.</summary>
+    /// <summary>An image looked up by resource name; the stand-in shows no images.</summary>
     public class LocalizedImage
     {
-        public string ResourceName { get; }
-        public string ImageName { get; }
-
-        public LocalizedImage(string resourceName, string imageName)
-        {
-            ResourceName = resourceName;
-            ImageName = imageName;
-        }
-
-        public override string ToString() => ImageName;
+        public LocalizedImage(string resourceName, string imageName) { }
     }
 }
 

@@ -214,9 +214,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         protected DataObjectContainerBase OfflineDataset { get; private set; }
         protected StaticMainPort MainPort { get; private set; }
 
-        /// <summary>The waits the sequences asked for, in milliseconds; the stand-in does not sleep.</summary>
-        public List<int> Waits { get; } = new List<int>();
-
         /// <summary>Stand-in structure: the host hands the module its datasets and services.</summary>
         public void Connect(DataObjectContainerBase offlineDataset, DataObjectContainerBase onlineDataset, IDataAccessServer online, StaticMainPort mainPort)
         {
@@ -226,11 +223,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             MainPort = mainPort;
         }
 
-        protected void Sequence_GenerateProgressWaitForDevice(SequenceContext context, int milliseconds)
-        {
-            Waits.Add(milliseconds);
-            context.Finish(true);
-        }
+        /// <summary>The stand-in's device answers at once, so the wait ends at once.</summary>
+        protected void Sequence_GenerateProgressWaitForDevice(SequenceContext context, int milliseconds) => context.Finish(true);
     }
 }
 

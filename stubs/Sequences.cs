@@ -44,12 +44,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// <summary>A wizard button as the rule sets it up.</summary>
     public class SequenceButton
     {
-        public LocalizedImage Icon { get; private set; }
         public LocalizedString Label { get; private set; }
         public bool IsEnabled { get; private set; } = true;
         public bool IsShown { get; private set; } = true;
 
-        public void SetIcon(LocalizedImage icon) => Icon = icon;
+        public void SetIcon(LocalizedImage icon) { }
         public void SetLabel(LocalizedString label) => Label = label;
         public void Enable() => IsEnabled = true;
         public void Disable() => IsEnabled = false;
