@@ -49,9 +49,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// a new array of new attribute instances. Callers therefore never share an attribute
         /// object between pages or between calls, and changing one returned array does not affect
         /// another. The common pattern is the menu constraint, the constant "HELPPAGE" style,
-        /// CM_READ access so the page can only be read, and a value list bound to the MenuItemsList
-        /// type nested in the matching menu class. That nested type is the only place the page's
-        /// items come from, so a help item is added or removed there rather than here.
+        /// CM_READ access so the page can only be read, and a value list bound to the matching
+        /// Online_..._HelpArea_MenuItemsList class. That class is the only place the page's items
+        /// come from, so a help item is added or removed there rather than here.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Squawk_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Squawk_HelpArea_MenuItemsList))  }; }
         /// <summary>
@@ -62,33 +62,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_PasswordDefine_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PasswordDefine_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_PasswordChange_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PasswordChange_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_PasswordDelete_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PasswordDelete_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// The method name and the menu type name differ in spelling here (ResetPassword against
-        /// Reset_Password). The typeof reference ties this page to Menu_Reset_Password_HelpArea, so
-        /// renaming either side must keep that reference in step.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_ResetPassword_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ResetPassword_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_SensorAgeWizard_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_SensorAgeWizard_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_ActualDiagnostic20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ActualDiagnostic20_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// This method carries a 20 suffix, but it binds Menu_DiagnosticList_HelpArea, which has
-        /// none. The same holds for the event logbook and simulation pages below. The typeof
-        /// argument, not the method name, decides which item list is shown.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_DiagnosticList20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticList20_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// This binds the item list of Menu_EventLogBook_HelpArea.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_EventLogBook20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBook20_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// This binds the item list of Menu_Simulation_HelpArea.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Simulation20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Simulation20_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_MinMaxValues20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues20_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasuredValues20_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_CurrentOutput20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput20_HelpArea_MenuItemsList)) }; }
         /// <summary>
-        /// This page binds the item list of Menu_HARTConfiguration20_HelpArea. It follows the same
+        /// This page binds the item list of Online_HARTConfiguration20_HelpArea. It follows the same
         /// read-only help page pattern as the pages above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_HARTConfiguration20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_HARTConfiguration20_HelpArea_MenuItemsList)) }; }
@@ -113,23 +97,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_SensorAgeMenu_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_SensorAgeMenu_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_ElectronicAgeMenu_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ElectronicAgeMenu_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// The menu type name here uses underscores (Sensor_Input_20) that the method name omits.
-        /// Keep the typeof reference in step when renaming either side.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_SensorInput20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_SensorInput20_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_Linearization1_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Linearization1_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_Device20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Device20_HelpArea_MenuItemsList)) }; }
         private static DataObjectDecoratorAttributeBase[] Online_HARTInfo20_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInfo20_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// The menu type name here, Menu_Device_Location_HelpArea, is spelled differently from the
-        /// method name.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_DeviceLocation_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceLocation_HelpArea_MenuItemsList)) }; }
-        /// <summary>
-        /// This binds Menu_Assistent_Device_Information_Page_HelpArea. The spelling must match that
-        /// type exactly, because the compiler resolves the typeof reference by name.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_AssistentDeviceInformationPage_HelpArea_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(@"HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.CM_READ), new ConstantEDDMenuValueListAttribute(typeof(Online_AssistentDeviceInformationPage_HelpArea_MenuItemsList)) }; }
         #endregion
     }

@@ -5,7 +5,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
-    ///MenuItemsList for Menu 'Online_HelpMenu_AssistentDeviceInformationPage_HelpArea_1'
+    ///MenuItemsList for Menu 'Online_AssistentDeviceInformationPage_HelpArea'
     ///</summary>
     internal class Online_AssistentDeviceInformationPage_HelpArea_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>

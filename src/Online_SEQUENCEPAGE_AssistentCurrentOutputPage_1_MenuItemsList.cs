@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
-    ///MenuItemsList for Page 'Online_SEQUENCEPAGE_AssistentCurrentOutputPage_1'
+    ///MenuItemsList for Page 'Online_AssistentCurrentOutputPage'
     ///</summary>
     internal class Online_AssistentCurrentOutputPage_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>

@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
-    ///MenuItemsList for Page 'Online_SEQUENCEPAGE_AssistentDeviceInformationPage_1'
+    ///MenuItemsList for Page 'Online_AssistentDeviceInformationPage'
     ///</summary>
     internal class Online_AssistentDeviceInformationPage_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>

@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
-    ///MenuItemsList for Page 'Online_SEQUENCEPAGE_AssistentSensorPage_1'
+    ///MenuItemsList for Page 'Online_AssistentSensorPage'
     ///</summary>
     internal class Online_AssistentSensorPage_MenuItemsList : IEDDMenuItemsListProvider {
         public MenuListItem[] GetList() {

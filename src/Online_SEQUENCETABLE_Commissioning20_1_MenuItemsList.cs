@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///<summary> 
-    ///MenuItemsList for SEQUENCETABLE 'Online_SEQUENCETABLE_Commissioning20_1'
+    ///MenuItemsList for SEQUENCETABLE 'Online_Commissioning20'
     ///</summary>
     internal class Online_Commissioning20_MenuItemsList : IEDDMenuItemsListProvider {
         /// <summary>
