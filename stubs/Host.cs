@@ -58,7 +58,8 @@ namespace CoDIA.Host
         public IHartDevice Device { get; }
         public bool IsOnline => Device != null;
         public bool IsUpOrDownloadActive { get; set; }
-        public bool IsRestoreActive { get; set; }
+        /// <summary>The stand-in host has no restore.</summary>
+        public bool IsRestoreActive => false;
 
         /// <summary>What went wrong while binding or running a dependency.</summary>
         public List<string> Problems { get; } = new List<string>();
@@ -71,17 +72,20 @@ namespace CoDIA.Host
         /// </summary>
         public AttributeDependency Bind(DependencyAttributeBase attribute, DataObjectBase dataObject, out DataObjectBase[] arguments)
         {
-            arguments = attribute.Arguments.Select(name => (dataObject.Parent ?? Root).Find(name)).ToArray();
-            var found = arguments;
-            var missing = attribute.Arguments.Where((name, i) => found[i] == null).ToList();
-            if (missing.Count > 0)
-            {
-                Problems.Add(attribute.Dependency.Name + " on " + dataObject.Name + ": no data object " + string.Join(", ", missing));
-                return null;
-            }
-            var dependency = Activator.CreateInstance(attribute.Dependency) as AttributeDependency;
+            arguments = Arguments(attribute, dataObject);
+            var dependency = arguments == null ? null : Activator.CreateInstance(attribute.Dependency) as AttributeDependency;
             dependency?.Bind(this, dataObject, arguments);
             return dependency;
+        }
+
+        /// <summary>The arguments of a dependency, sequence or method, resolved by name in the declared order; null when one is missing.</summary>
+        public DataObjectBase[] Arguments(DependencyAttributeBase attribute, DataObjectBase dataObject)
+        {
+            var arguments = attribute.Arguments.Select(name => (dataObject.Parent ?? Root).Find(name)).ToArray();
+            var missing = attribute.Arguments.Where((name, i) => arguments[i] == null).ToList();
+            if (missing.Count == 0) return arguments;
+            Problems.Add(attribute.Dependency.Name + " on " + dataObject.Name + ": no data object " + string.Join(", ", missing));
+            return null;
         }
 
         /// <summary>
@@ -201,14 +205,11 @@ namespace CoDIA.Host
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Turns typed text into a value of the data object's type; an enumeration also takes a label.</summary>
+        /// <summary>Turns typed text into a value of the data object's type.</summary>
         public static object Parse(DataObjectBase dataObject, string text)
         {
-            var item = dataObject.EnumItems?.FirstOrDefault(i => string.Equals(i.Label.ToString(), text, StringComparison.OrdinalIgnoreCase));
-            if (item != null) text = item.Value.ToString(CultureInfo.InvariantCulture);
             if (dataObject.ValueType == typeof(string)) return text.Length > 1 && text.StartsWith("\"") && text.EndsWith("\"") ? text.Substring(1, text.Length - 2) : text;
             if (dataObject.ValueType == typeof(DateTime)) return DateTime.ParseExact(text, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            if (text.StartsWith("0x")) return Convert.ChangeType(Convert.ToUInt64(text.Substring(2), 16), dataObject.ValueType, CultureInfo.InvariantCulture);
             return Convert.ChangeType(text, dataObject.ValueType, CultureInfo.InvariantCulture);
         }
 

@@ -40,15 +40,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
     public class ParameterMenuListItem : MenuListItem
     {
-        public MenuListItemAttribute Attribute { get; }
+        public ParameterMenuListItem(string name) { Name = name; }
 
-        public ParameterMenuListItem(string name) : this(name, MenuListItemAttribute.None) { }
-
-        public ParameterMenuListItem(string name, MenuListItemAttribute attribute)
-        {
-            Name = name;
-            Attribute = attribute;
-        }
+        public ParameterMenuListItem(string name, MenuListItemAttribute attribute) { Name = name; }
     }
 
     public class MethodMenuListItem : MenuListItem
@@ -70,11 +64,10 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ColumnbreakMenuListItem(int column) { }
     }
 
-    /// <summary>A text, with the parameters it refers to (for example "Parameters.MS_Unit_1").</summary>
+    /// <summary>A text of a menu, such as a help text.</summary>
     public class StringMenuListItem : MenuListItem
     {
         public LocalizedString Text { get; }
-        public string[] References { get; }
 
         public StringMenuListItem(InlineTextElementType type, LocalizedString text, EDDDataTypes.Font font)
             : this(type, text, font, false) { }
@@ -82,7 +75,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(InlineTextElementType type, LocalizedString text, EDDDataTypes.Font font, bool flag, params string[] references)
         {
             Text = text;
-            References = references ?? new string[0];
         }
     }
 

@@ -159,7 +159,7 @@ namespace CoDIA.Host
             this.session = session;
             var attribute = menu.Attribute<SequenceDependencyAttribute>();
             Rule = (SequenceRule)Activator.CreateInstance(attribute.Dependency);
-            Rule.Bind(menu, attribute.Arguments.Select(name => (menu.Parent ?? session.Root).Find(name)).ToArray());
+            Rule.Bind(menu, session.Arguments(attribute, menu));
             pages = session.MenuItems(menu).Select(item => item.Value.Name).ToArray();
             Rule.PageCount = pages.Length;
             Rule.Start();

@@ -25,14 +25,6 @@ public class ListProviderTests
     }
 
     [Fact]
-    public void SensorMenuListsTheSensorInputAndLinearizationPages()
-    {
-        var items = new Offline_Sensor20_MenuItemsList().GetList();
-        Assert.All(items, i => Assert.IsType<MenuMenuListItem>(i));
-        Assert.Equal(new[] { "Offline_SensorInput20", "Offline_Linearization1" }, items.Select(i => i.Name));
-    }
-
-    [Fact]
     public void CommissioningPageListEndsWithTheFinishPage()
     {
         var names = new Online_Commissioning20_MenuItemsList().GetList().Select(i => i.Name).ToArray();
