@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region IEDDEnumerationListProvider Members
 
         /// <summary>
-        /// Positions 0 to 31 are the RTD and thermocouple types, 32 and 33 the Ohm types and 34 the mV type. ST1_SensorType_1_GlobalDep sets the validity of each position from the unit, so the three groups must keep these positions.
+        /// Positions 0 to 31 are the RTD and thermocouple types, 32 and 33 the Ohm types and 34 the mV type. ST1_SensorType_1_GlobalDep sets the validity of each position from the unit, and MS_Unit_1_OfflineDep picks a type the unit offers by the same positions, so the three groups must keep them.
         /// </summary>
         public EnumItemsList GetList()
         {

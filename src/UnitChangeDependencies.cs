@@ -1,5 +1,7 @@
 #region Using directives
 
+using System.Linq;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -12,12 +14,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// it converts the measured values from the previous unit, kept in MS_Unit_1_Local, to the new
 	/// one. A new temperature unit is also taken by the device temperature unit, whose values are
 	/// converted from its previous unit, and by the device temperature difference unit. The
-	/// difference unit MS_UnitDifference_1 follows every unit, mV and Ohm included. At the end the
-	/// new unit is kept in MS_Unit_1_Local.
+	/// difference unit MS_UnitDifference_1 follows every unit, mV and Ohm included. The new unit is
+	/// kept in MS_Unit_1_Local. At the end a sensor type that the new unit no longer offers is
+	/// replaced by one it offers: the default type where it is offered, else the first the list
+	/// offers. ST1_SensorType_1_OfflineDep then sets that type's ranges and ST1_RjType_1.
 	/// </summary>
 	public class MS_Unit_1_OfflineDep : FarValueDependency
 	{
-		const int DevTempUnit = 4, UnitDifference = 5, DevTempUnitDifference = 6, LocalUnit = 7;
+		const int SensorType = 0, DevTempUnit = 4, UnitDifference = 5, DevTempUnitDifference = 6, LocalUnit = 7;
 
 		/// <summary>Absolute values in MS_Unit_1: sensor limits, sensor value, indicators, PV, TV, QV, 20 mA and 4 mA values.</summary>
 		static readonly int[] MeasuredValues = { 2, 3, 8, 10, 11, 14, 16, 17, 18, 19 };
@@ -48,6 +52,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			((EDDEnumerated8DataObject) this._arguments[UnitDifference]).Value = newUnit;
 			MS_Unit_1_Local.Value = newUnit;
+
+			EDDEnumerated8DataObject ST1_SensorType_1 = this._arguments[SensorType] as EDDEnumerated8DataObject;
+			IEnumListItem[] types = new TemperatureSensorType_ENUM8().GetList().GetCompleteList();
+			if(types.Any(type => type.Value == ST1_SensorType_1.Value && IsOffered(type, newUnit))) return;
+
+			IEnumListItem offered = types.FirstOrDefault(type => type.Value == DefaultValues.ST1_SensorType_1 && IsOffered(type, newUnit))
+				?? types.FirstOrDefault(type => IsOffered(type, newUnit));
+			if(offered != null) ST1_SensorType_1.Value = (byte) offered.Value;
+		}
+
+		/// <summary>
+		/// Whether the unit offers the sensor type, by its list position as ST1_SensorType_1_GlobalDep
+		/// decides it: positions 0 to 31 for a temperature unit, 32 and 33 for Ohm, 34 for mV.
+		/// </summary>
+		static bool IsOffered(IEnumListItem type, byte unit)
+		{
+			if(type.Position < 32) return Dependencies.IsUnit_Temperature(unit);
+			if(type.Position < 34) return Dependencies.IsUnit_Ohm(unit);
+			return Dependencies.IsUnit_mV(unit);
 		}
 
 		void Convert(int[] indices, byte oldUnit, byte newUnit)

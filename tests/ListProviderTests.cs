@@ -15,12 +15,13 @@ public class ListProviderTests
     }
 
     [Fact]
-    public void DiagnosticCodeListsFollowTheirEnumMembers()
+    public void DiagnosticCodeListsFollowTheirEnumMembersWithTheTextsOfTheDiagnosticsLists()
     {
         var items = new Diagnostics_ENUM16().GetList().GetCompleteList();
         Assert.Equal(0u, items[0].Value);
-        Assert.Equal("F801_SupplyVoltage", items[1].Label.ToString());
+        Assert.Equal("F801-Supply voltage too low", items[1].Label.ToString());
         Assert.Equal(17185u, items[1].Value);
+        Assert.Equal("F201_ElectronicErrorSensor1", new Diagnostics_ENUM32().GetList().GetCompleteList().Single(i => i.Value == 82121).Label.ToString());
         Assert.Equal(0u, new DownloadDataset_ENUM16().GetList().GetCompleteList().Single().Value);
     }
 

@@ -103,6 +103,22 @@ public class OfflineDatasetTests
     }
 
     [Fact]
+    public void UnitChangeReplacesASensorTypeTheNewUnitDoesNotOffer()
+    {
+        host.Execute("set MS_Unit_1 37");
+        Assert.Equal((byte)1, Value("ST1_SensorType_1"));
+        Assert.Equal(400f, Value("ST1_SensorUpperLimit_1"));
+        Assert.Equal((byte)1, Value("ST1_RjType_1"));
+        host.Execute("set MS_Unit_1 36");
+        Assert.Equal((byte)129, Value("ST1_SensorType_1"));
+        host.Execute("set MS_Unit_1 32");
+        Assert.Equal((byte)12, Value("ST1_SensorType_1"));
+        Assert.Equal(850f, Value("ST1_SensorUpperLimit_1"));
+        host.Execute("set MS_Unit_1 33");
+        Assert.Equal((byte)12, Value("ST1_SensorType_1"));
+    }
+
+    [Fact]
     public void StatusMapEntriesAndTheirPackedMapFollowEachOther()
     {
         Assert.Equal((ushort)3, Value("statusmap_variable_008_1"));
