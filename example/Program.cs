@@ -134,6 +134,7 @@ namespace Example
                 var item = entry.Value;
                 var named = item.Name == null ? null : (menu.Parent ?? Session.Root).Find(item.Name);
                 if (named != null && !named.IsVisible) continue;
+                if (item is ParameterMenuListItem) Session.Read(named);
                 var plugin = named?.Attribute<ConstantEDDMenuStyleAttribute>()?.Style.Split(':');
                 if (plugin?[0] == "PLUGIN") output.Add("menu " + item.Name + ": plug-in " + plugin[2] + ", which this host does not have");
                 else if (item is MenuMenuListItem) output.Add("menu " + item.Name + (named == null ? " (missing)" : ": " + named.Label));

@@ -138,17 +138,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 
     /// <summary>
     /// Stand-in structure: a HART command and the byte offset (or, for 170/171, the index) it
-    /// addresses. The high halves of the packed maps give their byte offset, 56, in the fourth
-    /// argument, where the other parameters give 0.
+    /// addresses. In the six-argument form a fourth argument other than 0 is the byte offset and
+    /// takes the place of the second.
     /// </summary>
     public abstract class HARTCommandAttributeBase : DataObjectDecoratorAttributeBase
     {
         public int Command { get; }
         public int Offset { get; }
-        protected HARTCommandAttributeBase(int command, int offset, int highOffset = 0)
+        protected HARTCommandAttributeBase(int command, int offset, int byteOffset = 0)
         {
             Command = command;
-            Offset = highOffset != 0 ? highOffset : offset;
+            Offset = byteOffset != 0 ? byteOffset : offset;
         }
     }
 
@@ -156,8 +156,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
     {
         public CommunicationConfigHARTReadAttribute(int command, int offset) : base(command, offset) { }
         public CommunicationConfigHARTReadAttribute(int command, int offset, int length) : base(command, offset) { }
-        public CommunicationConfigHARTReadAttribute(int command, int offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
-        public CommunicationConfigHARTReadAttribute(int command, ushort offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
+        public CommunicationConfigHARTReadAttribute(int command, int offset, int length, int byteOffset, int byteOrder, int size) : base(command, offset, byteOffset) { }
+        public CommunicationConfigHARTReadAttribute(int command, ushort offset, int length, int byteOffset, int byteOrder, int size) : base(command, offset, byteOffset) { }
         public CommunicationConfigHARTReadAttribute(int command, int offset, int length, HARTNumberFormat_ENUM numberFormat, HARTByteOrder_ENUM byteOrder, int size) : base(command, offset) { }
     }
 
@@ -165,8 +165,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
     {
         public CommunicationConfigHARTWriteAttribute(int command, int offset) : base(command, offset) { }
         public CommunicationConfigHARTWriteAttribute(int command, int offset, int length) : base(command, offset) { }
-        public CommunicationConfigHARTWriteAttribute(int command, int offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
-        public CommunicationConfigHARTWriteAttribute(int command, ushort offset, int length, int numberFormat, int byteOrder, int size) : base(command, offset, numberFormat) { }
+        public CommunicationConfigHARTWriteAttribute(int command, int offset, int length, int byteOffset, int byteOrder, int size) : base(command, offset, byteOffset) { }
+        public CommunicationConfigHARTWriteAttribute(int command, ushort offset, int length, int byteOffset, int byteOrder, int size) : base(command, offset, byteOffset) { }
         public CommunicationConfigHARTWriteAttribute(int command, int offset, int length, HARTNumberFormat_ENUM numberFormat, HARTByteOrder_ENUM byteOrder, int size) : base(command, offset) { }
     }
 }

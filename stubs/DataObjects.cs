@@ -1,6 +1,6 @@
 // Stand-in for the host framework's data objects and containers (not the real framework). A data
-// object takes its default, label, help, unit, range, lists and flags from its decorator
-// attributes, keeps a typed value and tells the host stand-in of every change.
+// object takes its default, label, unit, range, lists and flags from its decorator attributes,
+// keeps a typed value and tells the host stand-in of every change.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -35,7 +35,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             foreach (var attribute in Attributes)
             {
                 if (attribute is ConstantLabelAttribute || attribute is DynamicLabelAttribute) Label = ((TextAttributeBase)attribute).Text;
-                else if (attribute is ConstantHelpAttribute) Help = ((TextAttributeBase)attribute).Text;
                 else if (attribute is ConstantUnitAttribute || attribute is DynamicUnitAttribute) unit = ((TextAttributeBase)attribute).Text;
                 else if (attribute is RangeAttributeBase range) { RangeMin = range.Min; RangeMax = range.Max; }
                 else if (attribute is DeviceReadableWritableAttribute access) isDeviceWritable = access.IsWritable;
@@ -59,7 +58,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         public Type ValueType { get; }
         public LocalizedString Label { get; private set; }
-        public LocalizedString Help { get; private set; }
         public double? RangeMin { get; set; }
         public double? RangeMax { get; set; }
         public int? MaxLength { get; }
@@ -111,7 +109,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             if (changed) Raise("ItemValidity");
         }
 
-        public bool IsItemValid(int index) => !itemValidity.TryGetValue(index, out var valid) || valid;
+        /// <summary>Whether an item may be chosen: as last set, else as the enumeration item says.</summary>
+        public bool IsItemValid(int index) =>
+            itemValidity.TryGetValue(index, out var valid) ? valid : EnumItems?.FirstOrDefault(i => i.Position == index)?.IsValid ?? true;
 
         /// <summary>The items of the object's enumeration, or null when it has none.</summary>
         public IEnumListItem[] EnumItems

@@ -83,6 +83,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         int Position { get; }
         uint Value { get; }
         LocalizedString Label { get; }
+
+        /// <summary>Whether the item may be chosen; the data object's item validity starts from it.</summary>
+        bool IsValid { get; }
     }
 
     public class EnumListItem : IEnumListItem
@@ -90,6 +93,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public int Position { get; }
         public uint Value { get; }
         public LocalizedString Label { get; }
+        public bool IsValid { get; } = true;
 
         public EnumListItem(int position, uint value, LocalizedString label) : this(position, value, label, null) { }
 
@@ -100,24 +104,24 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Label = label;
         }
 
-        public EnumListItem(int position, bool flag, uint value, LocalizedString label) : this(position, value, label, null) { }
+        public EnumListItem(int position, bool isValid, uint value, LocalizedString label) : this(position, value, label, null)
+        {
+            IsValid = isValid;
+        }
     }
 
     public interface IBitEnumListItem
     {
         uint Value { get; }
-        LocalizedString Label { get; }
     }
 
     public class BitEnumListItem : IBitEnumListItem
     {
         public uint Value { get; }
-        public LocalizedString Label { get; }
 
         public BitEnumListItem(uint position, uint value, LocalizedString label)
         {
             Value = value;
-            Label = label;
         }
 
         public BitEnumListItem(int position, bool flag, uint value, LocalizedString label) : this((uint)position, value, label) { }

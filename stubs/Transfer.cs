@@ -29,19 +29,20 @@ namespace CoDIA.Host
             var port = new UploadDownloadPort();
             Run(methods, "PreUploadFromDevice", port);
             offline.IsUpOrDownloadActive = true;
+            var read = true;
             try
             {
                 foreach (var name in Parameters(offline, offline.Find("Upload_Root")))
                 {
                     var source = online.Find(name);
                     var target = offline.Find(name);
-                    if (source == null || target == null) continue;
+                    if (source == null || target == null) { read = false; continue; }
                     online.Read(source);
                     offline.Track(() => target.ObjectValue = source.ObjectValue);
                 }
             }
             finally { offline.IsUpOrDownloadActive = false; }
-            offline.Track(() => Run(methods, "PostUploadFromDevice", port, false, true));
+            offline.Track(() => Run(methods, "PostUploadFromDevice", port, false, read));
         }
 
         /// <summary>

@@ -2,8 +2,10 @@
 // implementation). It keeps one value per parameter, reachable at the addresses the parameter's
 // HART read and write attributes name, starting from the device model's defaults; a write changes
 // what later reads return. It keeps the few rules of state that the device model's own methods wait
-// for: a password that sets the user level, and the status steps of the download handshake. Every
-// command it receives is logged.
+// for: a password entered with a desired user level sets the user level and the password feedback;
+// a confirmed password is defined when the password action is define or change; and the download
+// status follows the handshake, where the verification at terminate always succeeds. Every command
+// it receives is logged.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,7 +51,7 @@ namespace DeviceStandIn
         public List<string> Log { get; } = new List<string>();
 
         /// <summary>The password the device checks; empty while none is defined.</summary>
-        public string Password { get; set; } = "";
+        public string Password { get; private set; } = "";
 
         /// <summary>A parameter's value in the device, by name.</summary>
         public object this[string name]

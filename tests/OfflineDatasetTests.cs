@@ -49,6 +49,7 @@ public class OfflineDatasetTests
     [InlineData("CO_HiAlarmOutCurrent_1", "24", "22", "FloatMinMaxRule")]
     [InlineData("HO_Tag_1", "tt-101", "TT-101", "StringRegexValidationMatchRule")]
     [InlineData("CO_FailureMode_1", "1", "2", "EDDEnumValidationRule")]
+    [InlineData("STD_ResetLevel_1", "33056", "33125", "(ToSWDefaults) is not valid now")]
     [InlineData("STD_PasswordEnter_1", "12345678901234567", "1234", "longer than 16 characters")]
     public void ConstraintRulesRejectABadValueAndKeepTheOldOne(string name, string bad, string good, string rule)
     {

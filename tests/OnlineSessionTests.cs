@@ -69,6 +69,8 @@ public class OnlineSessionTests
     {
         Online("SensAge_Range01OperatingTime_1 42");
         Assert.Contains("menu PrintControl_RJAgingPrintUtility: plug-in PrintControl.dll, which this host does not have", Lines("menu Online_SensorAgeWizard"));
-        Assert.Contains("  device: read 189/0 -> 42", Lines("get SensAge_Range01OperatingTime_1"));
+        var page = Lines("menu Online_SensorAgeMenu");
+        Assert.Contains(page, l => l.StartsWith("SensAge_Range01OperatingTime_1 = 42 h "));
+        Assert.Contains("  device: read 189/0 -> 42", page);
     }
 }
