@@ -1,8 +1,6 @@
+using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Localization;
-using System.Drawing;
-using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -15,18 +13,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Start page of the commissioning wizard: a hint and the button that starts the wizard. The
-    /// button jumps to Online_Commissioning20.
+    /// Start page of the commissioning wizard: the hint and the button of DoNotShowAgainGroup,
+    /// without its commissioning flag. The button jumps to Online_Commissioning20.
     /// </summary>
     class Online_CommissioningStartPage20_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[] {
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CommissioningStartPage20_Label", "", "The commissioning wizard guides you through the settings of the device information, the sensor input and the current output.", "no description available"), new Font(true, false, true, 100d, Color.Black, Color.Empty)),
-                new ColumnbreakMenuListItem(0),
-                new MethodMenuListItem("Button_StartCommissiongWizard", 125, 30),
-            };
+            return new DoNotShowAgainGroup_MenuItemsList().GetList().Take(3).ToArray();
         }
     }
 }

@@ -19,7 +19,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         protected DefaultAttributeBase(object value) { Value = value; }
     }
 
-    /// <summary>Stand-in structure: a label, help or unit text.</summary>
+    /// <summary>Stand-in structure: a label or unit text.</summary>
     public abstract class TextAttributeBase : DataObjectDecoratorAttributeBase
     {
         public LocalizedString Text { get; }
@@ -85,10 +85,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
             : base(resourceName, resourceKey, guid, defaultText, description) { }
     }
 
-    public class ConstantHelpAttribute : TextAttributeBase
+    public class ConstantHelpAttribute : DataObjectDecoratorAttributeBase
     {
-        public ConstantHelpAttribute(string resourceName, string resourceKey, string guid, string defaultText, string description)
-            : base(resourceName, resourceKey, guid, defaultText, description) { }
+        public ConstantHelpAttribute(string resourceName, string resourceKey, string guid, string defaultText, string description) { }
     }
 
     public class ConstantUnitAttribute : TextAttributeBase

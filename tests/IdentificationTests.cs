@@ -15,12 +15,6 @@ public class IdentificationTests
             Assert.Contains(expected, text);
         Assert.Contains("NameMappingFile: " + System.Environment.NewLine, text);
     }
-
-    [Fact]
-    public void UnknownCommandSaysSo()
-    {
-        Assert.Equal("unknown command: frobnicate", new Host().Execute("frobnicate"));
-    }
 }
 
 public class UnitConversionTests

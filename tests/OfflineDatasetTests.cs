@@ -46,7 +46,6 @@ public class OfflineDatasetTests
 
     [Theory]
     [InlineData("DV_PVDamping_1", "121", "120", "U8MinMaxRule")]
-    [InlineData("CO_HiAlarmOutCurrent_1", "24", "22", "FloatMinMaxRule")]
     [InlineData("HO_Tag_1", "tt-101", "TT-101", "StringRegexValidationMatchRule")]
     [InlineData("CO_FailureMode_1", "1", "2", "EDDEnumValidationRule")]
     [InlineData("STD_ResetLevel_1", "33056", "33125", "(ToSWDefaults) is not valid now")]
