@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // in the embedded resources.
                 ParserParameters parserParameters = new ParserParameters()
                 {
-                    ResourceManager = new EDDResourceManager(@"DeviceModel\DeviceModels\Integrated\0020-0017ZenbeFenTemperatureSensor_UTF_JUNE25"),
+                    ResourceManager = new EDDResourceManager(@"DeviceModel\DeviceModels\Integrated\WOR_0020-0017ZenbeFenTemperatureSensor_UTF_JUNE25"),
                 };
 
                 Parser parser = new Parser(parserParameters);
