@@ -683,7 +683,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           case 8:
 
             // This checks the result of the operation code write just finished. A failed write
-            // skips status polling, and SequenceResult is still Success from the step above.
+            // skips status polling and ends with an error result.
             if (context.ExecutionResult.Result.IsSuccessful())
             {
               timeoutUDLStatus = 0;
@@ -691,6 +691,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else
             {
+              SequenceResult = new global::CoDIA.Infrastructure.Exceptions.CoDIAException("Cannot set download mode. Download not started.");
+              MessageText = new LocalizedStringValue("DeviceModelResources", "DownloadFailed", "dbbfd0ad-ace4-e4d2-c31e-77459290a5b5", "Download failed", "-");
+              DownloadError = true;
               step = StepShowResult;
             }
             break;
