@@ -624,15 +624,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 								if( button.Start == true )
 								{
 									// The first Abort Start on page 6 only sets counter to 1. The
-									// second one resets the wizard. From 2 onward no case matches,
-									// so further Start presses do nothing here.
+									// second one resets the wizard and sets counter back to 0 for
+									// the next visit to this page.
 									switch (counter)
 									{
 										case 0:
 											counter = 1;
 											break;
 										case 1:
-											counter++;
+											counter = 0;
 											resetWizardToDefault = true;
 											base.JumpTo(0);
 											break;
