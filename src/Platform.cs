@@ -25,10 +25,10 @@ public class NameMappingFile
 	public override System.String ToString()
 	{
 		string path = "";
-		// An empty NameMappingFile gives an empty path. Any other value gives only the resource
-		// directory, and the file name is not added.
+		// An empty NameMappingFile gives an empty path. Any other value gives the file name
+		// inside the resource directory.
 		if (Configuration_DeviceModelBasis.NameMappingFile.Length > 0)
-			path = "%DeviceTypeDir%\\Resources\\";
+			path = "%DeviceTypeDir%\\Resources\\" + Configuration_DeviceModelBasis.NameMappingFile;
 
 		return path;
 	}
