@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         // ~~~
 
-      ((U16DataObject)((OfflineDeviceModelDataset)OfflineDataset).Parameters.STD_UserLevel_1).Value = 0x80BF;
+      ((U16DataObject)((OfflineDeviceModelDataset)OfflineDataset).Parameters.STD_UserLevel_1).Value = (ushort) UserLevel_ENUM16.UserLevel_List.Maintenance;
       ((U8DataObject)((OfflineDeviceModelDataset)OfflineDataset).Parameters.MS_Unit_1_Local).Value = ((U8DataObject)((OfflineDeviceModelDataset)OfflineDataset).Parameters.MS_Unit_1).Value;
 
       }
@@ -549,16 +549,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
               step = StepShowResult;
             }
-            else if ((UDLStatus != 0x805F) && (UDLStatus != 0x8158) /* no other download is in progress */)
+            else if ((UDLStatus != (ushort) UDLStatus_ENUM16.UDLStatus_List.DLActive) && (UDLStatus != (ushort) UDLStatus_ENUM16.UDLStatus_List.DLVerificationActive) /* no other download is in progress */)
             {
               // Try to set to service user level
-              if (UserLevel != 0x80BF) /* not in service user level */
+              if (UserLevel != (ushort) UserLevel_ENUM16.UserLevel_List.Maintenance) /* not in service user level */
               {
                 // read set user level
                 opcode = ((StringDataObject)((OfflineDeviceModelDataset)OfflineDataset).Parameters.STD_PasswordEnter_1).Value;
 
                 /* STD_UserLevelDesired_1 write */
-                Sequence_Set_OfflineUserLevelDesired(context.NewChild(), 0x80BF);
+                Sequence_Set_OfflineUserLevelDesired(context.NewChild(), (ushort) UserLevelDesired_ENUM16.UserLevelDesired_List.Maintenance);
                 context.Yield();
 
                 if (context.WaitForResponse(5))
@@ -577,7 +577,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else
             {
-              // (UDLStatus = 0x805F) OR (UDLStatus = 0x8158) /* Download Active */
+              // (UDLStatus = DLActive) OR (UDLStatus = DLVerificationActive) /* Download Active */
               SequenceResult = new global::CoDIA.Infrastructure.Exceptions.CoDIAException("Cannot start download. Another download is active");
               MessageText = new LocalizedStringValue("DeviceModelResources", "DownloadNotPossibleDeviceLocked", "f3dfad43-9dd3-726c-855c-8b4962a97b9b", "Download is not possible. Device is locked (Wrong User Level).", "-");
               DownloadError = true;
@@ -630,12 +630,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           case 7:
 
             // The counter is raised after each read, and polling continues while the level is
-            // 0x80F6 and the counter is at most 5. That gives at most six reads of
+            // Operator and the counter is at most 5. That gives at most six reads of
             // STD_UserLevel_1.
             timeout += 1;
 
             // wait until access status is write
-            if ((UserLevel == 0x80F6) && (timeout <= 5))
+            if ((UserLevel == (ushort) UserLevel_ENUM16.UserLevel_List.Operator) && (timeout <= 5))
             {
               step = StepPollUserLevel;
             }
@@ -647,17 +647,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
           case StepCheckUserLevel:
 
-            // Only service level 0x80BF allows the download flag to be written. Any other level,
-            // including a level still at 0x80F6 after the poll limit, ends with the wrong-level
+            // Only service level Maintenance allows the download flag to be written. Any other level,
+            // including a level still at Operator after the poll limit, ends with the wrong-level
             // error.
-            if (UserLevel == 0x80BF)
+            if (UserLevel == (ushort) UserLevel_ENUM16.UserLevel_List.Maintenance)
             {
               // Set download flag
               timeoutUDLStatus = 0;
               SequenceResult = global::CoDIA.Infrastructure.Exceptions.CoDIAException.Success;
 
               /* STD_UDLOperationCode_1 write */
-              Sequence_Set_UDLOperationCode(context.NewChild(), 0x8292);
+              Sequence_Set_UDLOperationCode(context.NewChild(), (ushort) UDLOperationCode_ENUM16.UDLOperationCode_List.DLInitiateStrict);
               context.Yield();
 
               if (context.WaitForResponse(8))
@@ -717,12 +717,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           // Indeterminate sequence resume...
           case 9:
 
-            // Polling continues while the status is 0x8157 and fewer than 20 reads were made, so
+            // Polling continues while the status is UDLInactive and fewer than 20 reads were made, so
             // there are at most 20 reads. After that, the last value read is evaluated.
             timeoutUDLStatus += 1;
 
             // wait until access status is write
-            if ((UDLStatus == 0x8157) && (timeoutUDLStatus < 20))
+            if ((UDLStatus == (ushort) UDLStatus_ENUM16.UDLStatus_List.UDLInactive) && (timeoutUDLStatus < 20))
             {
               step = StepPollUDLStatus;
               break;
@@ -735,9 +735,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
               // Analyze downloadstatus
               UDLststus = UDLStatus;
-              // Only status 0x805F counts as a started download. Any other final value, including
-              // 0x8157 after the poll limit, is treated as not started.
-              if (UDLststus == 0x805F)
+              // Only status DLActive counts as a started download. Any other final value, including
+              // UDLInactive after the poll limit, is treated as not started.
+              if (UDLststus == (ushort) UDLStatus_ENUM16.UDLStatus_List.DLActive)
               {
                 // Download in progress
                 SequenceResult = global::CoDIA.Infrastructure.Exceptions.CoDIAException.Success;
@@ -908,7 +908,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             /* STD_UDLOperationCode_1 write */
-            Sequence_Set_UDLOperationCode(context.NewChild(), 0x815A);
+            Sequence_Set_UDLOperationCode(context.NewChild(), (ushort) UDLOperationCode_ENUM16.UDLOperationCode_List.UDLTerminate);
             context.Yield();
 
             if (context.WaitForResponse(1))
@@ -983,14 +983,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             UDLStatustemp = UDLStatus;
-            // Status 0x8061 gets its own operation code and a successful result. 0x8063 gives a
-            // warning, and 0x8060 or any other value gives a failure. All three of those write the
-            // same code, 0x8159.
+            // Status DLSuccess gets its own operation code and a successful result. DLWarning gives a
+            // warning, and DLFailed or any other value gives a failure. All three of those write the
+            // same code, UDLAbort.
             switch (UDLStatustemp)
             {
-              case 0x8061:
+              case (ushort) UDLStatus_ENUM16.UDLStatus_List.DLSuccess:
                 /* STD_UDLOperationCode_1 write */
-                Sequence_Set_UDLOperationCode(context.NewChild(), 0x82B6);
+                Sequence_Set_UDLOperationCode(context.NewChild(), (ushort) UDLOperationCode_ENUM16.UDLOperationCode_List.DLConfirm);
                 context.Yield();
 
                 if (context.WaitForResponse(5))
@@ -1004,9 +1004,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 context.BreakAfterYield = true;
                 step = 5;
                 break;
-              case 0x8063:
+              case (ushort) UDLStatus_ENUM16.UDLStatus_List.DLWarning:
                 /* STD_UDLOperationCode_1 write */
-                Sequence_Set_UDLOperationCode(context.NewChild(), 0x8159);
+                Sequence_Set_UDLOperationCode(context.NewChild(), (ushort) UDLOperationCode_ENUM16.UDLOperationCode_List.UDLAbort);
                 context.Yield();
 
                 if (context.WaitForResponse(6))
@@ -1018,9 +1018,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 context.BreakAfterYield = true;
                 step = 6;
                 break;
-              case 0x8060:
+              case (ushort) UDLStatus_ENUM16.UDLStatus_List.DLFailed:
                 /* STD_UDLOperationCode_1 write */
-                Sequence_Set_UDLOperationCode(context.NewChild(), 0x8159);
+                Sequence_Set_UDLOperationCode(context.NewChild(), (ushort) UDLOperationCode_ENUM16.UDLOperationCode_List.UDLAbort);
                 context.Yield();
 
                 if (context.WaitForResponse(7))
@@ -1034,7 +1034,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 break;
               default: /* unknown errors */
                 /* STD_UDLOperationCode_1 write */
-                Sequence_Set_UDLOperationCode(context.NewChild(), 0x8159);
+                Sequence_Set_UDLOperationCode(context.NewChild(), (ushort) UDLOperationCode_ENUM16.UDLOperationCode_List.UDLAbort);
                 context.Yield();
 
                 if (context.WaitForResponse(8))
@@ -1084,10 +1084,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           case StepRestoreUserLevel:
 
             // restore user level
-            if (PasswordIsDefined == 0x8172)
+            if (PasswordIsDefined == (ushort) NoYes_ENUM16.NoYes_List.Yes)
             {
               /* restore user level */
-              Sequence_Set_OfflineUserLevelDesired(context.NewChild(), 0x0CD3);
+              Sequence_Set_OfflineUserLevelDesired(context.NewChild(), (ushort) UserLevelDesired_ENUM16.UserLevelDesired_List.Logout);
               context.Yield();
 
               if (context.WaitForResponse(9))
