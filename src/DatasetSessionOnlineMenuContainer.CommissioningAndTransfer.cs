@@ -13,8 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
         /// <summary>
-        /// Builds the decorator set for the commissioning wizard menu; the array length must equal
-        /// the number of entries, here 7.
+        /// Builds the decorator set for the commissioning wizard menu.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Commissioning20_Attrs()
         {
@@ -22,15 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // the value list below, so the wizard's page list is recomputed when any of the listed
             // parameters changes; a parameter that drives which pages appear but is missing from
             // this list will not refresh the wizard.
-            return new DataObjectDecoratorAttributeBase[7]
+            return new DataObjectDecoratorAttributeBase[]
             {
-                (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-                (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
-                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuStyleAttribute(EnumMenuStyle.VerticalWizard),
-                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new SequenceDependencyAttribute("Sequence_Commissioning20_Container", typeof (Online_Commissioning20_SequenceDep), "Parameters.STD_ENPDeviceTag_1", "Parameters.STD_ENPDeviceName_1", "Parameters.STD_ENPDeviceSerialNumber_1", "Parameters.STD_ENPDeviceOrderCodeAPS1_1", "Parameters.STD_ENPDeviceOrderCodeAPS2_1", "Parameters.STD_ENPDeviceOrderCodeAPS3_1", "Parameters.MS_Unit_1", "Parameters.ST1_SensorType_1", "Parameters.ST1_SensorConnection_1", "Parameters.ST1_WireCompensation_1", "Parameters.ST1_RjType_1", "Parameters.ST1_FixedRjValue_1", "Parameters.CO_Input04mA_1", "Parameters.CO_Input20mA_1", "Parameters.CO_FailureMode_1", "Parameters.CO_HiAlarmOutCurrent_1", "Parameters.STD_UserLevel_1", "Parameters.STD_UserLevelDesired_1", "Parameters.STD_PasswordActionChooser_1", "Parameters.STD_PasswordDefine_1", "Parameters.STD_PasswordConfirm_1", "Parameters.STD_PasswordFeedback_1", "Parameters.DS_CommissioningEvent_1", "Parameters.DS_CommissioningWizardFeedback_1", "Parameters.DS_IsCommissioningDone_1", "Parameters.STD_PasswordIsDefined_1"),
-                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute("Sequence_Commissioning20_Container", typeof (Online_Commissioning20_MenuItemsList)),
-                (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "Commissioning20_Menu", "90d4dbe2-6973-7369-6f6e-696e6732305f", "Commissioning", "no description available")
+                new NotPrintableAttribute(),
+                new EDDMenuConstraintAttribute(),
+                new DynamicEDDMenuStyleAttribute(EnumMenuStyle.VerticalWizard),
+                new DynamicEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
+                new SequenceDependencyAttribute("Sequence_Commissioning20_Container", typeof(Online_Commissioning20_SequenceDep), "Parameters.STD_ENPDeviceTag_1", "Parameters.STD_ENPDeviceName_1", "Parameters.STD_ENPDeviceSerialNumber_1", "Parameters.STD_ENPDeviceOrderCodeAPS1_1", "Parameters.STD_ENPDeviceOrderCodeAPS2_1", "Parameters.STD_ENPDeviceOrderCodeAPS3_1", "Parameters.MS_Unit_1", "Parameters.ST1_SensorType_1", "Parameters.ST1_SensorConnection_1", "Parameters.ST1_WireCompensation_1", "Parameters.ST1_RjType_1", "Parameters.ST1_FixedRjValue_1", "Parameters.CO_Input04mA_1", "Parameters.CO_Input20mA_1", "Parameters.CO_FailureMode_1", "Parameters.CO_HiAlarmOutCurrent_1", "Parameters.STD_UserLevel_1", "Parameters.STD_UserLevelDesired_1", "Parameters.STD_PasswordActionChooser_1", "Parameters.STD_PasswordDefine_1", "Parameters.STD_PasswordConfirm_1", "Parameters.STD_PasswordFeedback_1", "Parameters.DS_CommissioningEvent_1", "Parameters.DS_CommissioningWizardFeedback_1", "Parameters.DS_IsCommissioningDone_1", "Parameters.STD_PasswordIsDefined_1"),
+                new DynamicEDDMenuValueListAttribute("Sequence_Commissioning20_Container", typeof(Online_Commissioning20_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Commissioning20_Menu", "90d4dbe2-6973-7369-6f6e-696e6732305f", "Commissioning", "no description available")
             };
         }
 
@@ -43,13 +42,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Unlike the wizard itself, style and access here are constant, and the item list is
             // dynamic without a dependency name, so it is not tied to the parameter sequence
             // above.
-            return new DataObjectDecoratorAttributeBase[5]
+            return new DataObjectDecoratorAttributeBase[]
             {
-                (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute("WizardStartPage"),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof (Online_CommissioningStartPage20_MenuItemsList)),
-                (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "Commissioning20_Menu", "90d4dbe2-6973-7369-6f6e-696e6732305f", "Commissioning", "no description available")
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute("WizardStartPage"),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_CommissioningStartPage20_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Commissioning20_Menu", "90d4dbe2-6973-7369-6f6e-696e6732305f", "Commissioning", "no description available")
             };
         }
 
@@ -59,12 +58,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[4]
+            return new DataObjectDecoratorAttributeBase[]
             {
-                (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HorizontalWizard),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (Upload_Root_MenuItemsList))
+                new NoConstraintsAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HorizontalWizard),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList))
             };
         }
 
@@ -74,12 +73,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Upload_SaveRestore_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[4]
+            return new DataObjectDecoratorAttributeBase[]
             {
-                (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HorizontalWizard),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
-                (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (Upload_SaveRestore_MenuItemsList))
+                new NoConstraintsAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HorizontalWizard),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuValueListAttribute(typeof(Upload_SaveRestore_MenuItemsList))
             };
         }
     }
