@@ -421,7 +421,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       string opcode = default;
       int timeout = default;
       int timeoutUDLStatus = default;
-      ushort UDLststus = default;
+      ushort UDLStatusRead = default;
 
       if (context.ExecutionPosition < 0)
       {
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // to the wrong type.
       if(context.ExecutionPosition != 0)
       {
-        UDLststus = (ushort)context.PopObject();
+        UDLStatusRead = (ushort)context.PopObject();
         timeoutUDLStatus = (int)context.PopObject();
         timeout = (int)context.PopObject();
         opcode = (string)context.PopObject();
@@ -734,10 +734,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
 
               // Analyze downloadstatus
-              UDLststus = UDLStatus;
+              UDLStatusRead = UDLStatus;
               // Only status DLActive counts as a started download. Any other final value, including
               // UDLInactive after the poll limit, is treated as not started.
-              if (UDLststus == (ushort) UDLStatus_ENUM16.UDLStatus_List.DLActive)
+              if (UDLStatusRead == (ushort) UDLStatus_ENUM16.UDLStatus_List.DLActive)
               {
                 // Download in progress
                 SequenceResult = global::CoDIA.Infrastructure.Exceptions.CoDIAException.Success;
@@ -806,7 +806,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       context.PushObject(opcode);
       context.PushObject(timeout);
       context.PushObject(timeoutUDLStatus);
-      context.PushObject(UDLststus);
+      context.PushObject(UDLStatusRead);
       ((object[])context.SequenceParameters)[0] = port;
     }
     #region Sequence Proxy
